@@ -1,0 +1,7 @@
+namespace BasicWebSite.Forms.Master
+{
+    public partial class MasterPageKontrolleri
+    {
+        protected global::System.Web.UI.WebControls.RadioButtonList RadioButtonList1;
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace BasicWebSite.Forms.Master
+{
+    public partial class anasayfa : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
