@@ -23,17 +23,20 @@ public class MasterAndDemoTests(Site site)
     [Theory]
     [InlineData("5", "120")]
     [InlineData("abc", "1")]
+    [InlineData("21", "Lütfen 20 veya daha küçük bir sayı giriniz.")]
     public async Task Faktoriyel_hesapa_gives_the_factorial(string number, string factorial)
     {
         var html = await site.Post("../Demos/Demo7_Programlama/BasicWebSite/Forms/Dinamik/faktoriyel_hesapa.aspx", "Button1", ("TextBox1", number));
-        Assert.Equal(factorial, Regex.Match(html, "id=\"Button1\" />\\s*(\\S+)\\s*<").Groups[1].Value);
+        Assert.Equal(factorial, Regex.Match(html, "id=\"Button1\" />\\s*([^<]*?)\\s*<").Groups[1].Value);
     }
 
-    [Fact]
-    public async Task Hipotenus_hesaplama_gives_the_hypotenuse()
+    [Theory]
+    [InlineData("3", "5")]
+    [InlineData("", "Lütfen sayısal değer giriniz")]
+    public async Task Hipotenus_hesaplama_gives_the_hypotenuse(string a, string hypotenuse)
     {
-        var html = await site.Post("../Demos/Demo7_Programlama/BasicWebSite/Forms/Dinamik/hipotenus_hesaplama.aspx", "btnHesapla", ("txtA", "3"), ("txtB", "4"));
-        Assert.Contains("<span id=\"lblHipotenus\">5</span>", html);
+        var html = await site.Post("../Demos/Demo7_Programlama/BasicWebSite/Forms/Dinamik/hipotenus_hesaplama.aspx", "btnHesapla", ("txtA", a), ("txtB", "4"));
+        Assert.Contains($"<span id=\"lblHipotenus\">{hypotenuse}</span>", html);
     }
 
     [Fact]

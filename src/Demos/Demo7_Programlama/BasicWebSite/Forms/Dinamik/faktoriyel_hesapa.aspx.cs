@@ -14,7 +14,10 @@ namespace BasicWebSite.Forms.Dinamik
             int sayi = 0;
             int.TryParse(TextBox1.Text, out sayi);
 
-            Literal1.Text = Factorial(sayi).ToString();
+            if (sayi > 20) // 20'den büyük sayıların faktöriyeli long'a sığmıyor.
+                Literal1.Text = "Lütfen 20 veya daha küçük bir sayı giriniz.";
+            else
+                Literal1.Text = Factorial(sayi).ToString();
         }
 
         private static long Factorial(long number)

@@ -12,12 +12,19 @@ namespace BasicWebSite.Forms.Dinamik
         protected void btnHesapla_Click(object sender, EventArgs e)
         {
             double hipotenus;
-            double A = Convert.ToDouble(txtA.Text);  // textboxtan gelen değerleri 
-            double B = Convert.ToDouble(txtB.Text); // double cinsinden alıyor.
+            try
+            {
+                double A = Convert.ToDouble(txtA.Text);  // textboxtan gelen değerleri 
+                double B = Convert.ToDouble(txtB.Text); // double cinsinden alıyor.
 
-            hipotenus = Math.Sqrt(Math.Pow(A, 2) + Math.Pow(B, 2));
+                hipotenus = Math.Sqrt(Math.Pow(A, 2) + Math.Pow(B, 2));
 
-            lblHipotenus.Text = hipotenus.ToString();
+                lblHipotenus.Text = hipotenus.ToString();
+            }
+            catch (FormatException)
+            {
+                lblHipotenus.Text = "Lütfen sayısal değer giriniz";
+            }
         }
     }
 }
